@@ -51,7 +51,6 @@ namespace MasterServerLibUtil
             int power = 0;
             foreach (int[] skill in skills)
             {
-                int skillid = skill[0];
                 int skilllevel = skill[1];
                 // Each skill scores the larger of a steep curve and a floor of level*10, then is
                 // scaled by 59*0.1*2. At level 10 the curve gives about 189.2, which beats the
@@ -70,7 +69,6 @@ namespace MasterServerLibUtil
             int power = 0;
             foreach (int[] skill in skills)
             {
-                int skillid = skill[0];
                 int skilllevel = skill[1];
             }
             power = (int)(power * 0.1);
